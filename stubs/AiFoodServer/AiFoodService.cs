@@ -12,8 +12,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
     const string CameraId = "0";
     readonly object gate = new();
     readonly Dictionary<string, PluStatusInfo> items = new();
-    readonly Dictionary<string, PluFeatInfo> features = new();
-    readonly Dictionary<string, long> featuresChanged = new();
+    readonly Dictionary<string, (PluFeatInfo Info, long Changed)> features = new();
     MatchAreaInfo area = new() { TakePhotoInterval = 500, Top = 0, Bottom = 720, Left = 0, Right = 1280 };
     string openCamera = "";
     bool studying, matching, disableForceMatch;
@@ -31,8 +30,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
     // Called under gate.
     void Learn(string code, PluFeatInfo info)
     {
-        features[code] = info;
-        featuresChanged[code] = Now;
+        features[code] = (info, Now);
     }
 
     public override Task<PublicReply> Exit(EmptyParams request, ServerCallContext context)
@@ -69,7 +67,6 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
             {
                 items.Remove(code);
                 features.Remove(code);
-                featuresChanged.Remove(code);
             }
         return Answer();
     }
@@ -79,7 +76,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
         var reply = new PluFeatQueryReply { Status = Reply() };
         lock (gate)
             foreach (var code in request.PluCodeList.Count == 0 ? features.Keys.ToList() : request.PluCodeList.ToList())
-                reply.Data[code] = features.TryGetValue(code, out var learned) ? learned.Clone() : new PluFeatInfo();
+                reply.Data[code] = features.TryGetValue(code, out var learned) ? learned.Info.Clone() : new PluFeatInfo();
         return Task.FromResult(reply);
     }
 
@@ -165,7 +162,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
     // learned features, most features first. There is no camera, so there is no image.
     ListenAiMatchResultReply NextMatch()
     {
-        ulong FeatNum(PluStatusInfo item) => features.TryGetValue(item.Plu.Code, out var learned) ? learned.FeatNum : 0;
+        ulong FeatNum(PluStatusInfo item) => features.TryGetValue(item.Plu.Code, out var learned) ? learned.Info.FeatNum : 0;
         var target = new TargetInfo
         {
             Id = 1,
@@ -185,7 +182,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
             if (request.AiMatchID < 1 || request.AiMatchID > lastMatchId) return Answer(StatusCode.ErrAiMatchRecordNotFound);
             if (request.TargetID != 1) return Answer(StatusCode.ErrAiMatchTargetNotFound);
             if (request.Plu == null || request.Plu.Code == "") return Answer(StatusCode.ErrParams);
-            var learned = features.TryGetValue(request.Plu.Code, out var held) ? held : new PluFeatInfo();
+            var learned = features.TryGetValue(request.Plu.Code, out var held) ? held.Info : new PluFeatInfo();
             learned.FeatNum++;
             learned.ImagePathList.Add($"match{request.AiMatchID}/target{request.TargetID}.jpg");
             Learn(request.Plu.Code, learned);
@@ -208,8 +205,8 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
         lock (gate)
         {
             now = Now;
-            foreach (var (code, learned) in features)
-                if (request.Mode == LearnDataExporMode.AllExport || featuresChanged[code] > request.LastExportTime)
+            foreach (var (code, (learned, changed)) in features)
+                if (request.Mode == LearnDataExporMode.AllExport || changed > request.LastExportTime)
                     exported.Data[code] = learned.Clone();
         }
         var data = exported.ToByteString();
@@ -233,11 +230,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
         if (dataMd5 != Md5(data)) return StatusCode.ErrLearnModelData;
         lock (gate)
         {
-            if (mode == LearnDataImportMode.AllImport)
-            {
-                features.Clear();
-                featuresChanged.Clear();
-            }
+            if (mode == LearnDataImportMode.AllImport) features.Clear();
             foreach (var (code, learned) in imported.Data)
             {
                 if (!features.TryGetValue(code, out var held))
@@ -246,9 +239,9 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
                 }
                 else if (mode == LearnDataImportMode.NewFeatImport)
                 {
-                    held.FeatNum += learned.FeatNum;
-                    held.ImagePathList.Add(learned.ImagePathList);
-                    Learn(code, held);
+                    held.Info.FeatNum += learned.FeatNum;
+                    held.Info.ImagePathList.Add(learned.ImagePathList);
+                    Learn(code, held.Info);
                 }
             }
         }
@@ -276,11 +269,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
 
     public override Task<PublicReply> LearnDataClear(EmptyParams request, ServerCallContext context)
     {
-        lock (gate)
-        {
-            features.Clear();
-            featuresChanged.Clear();
-        }
+        lock (gate) features.Clear();
         return Answer();
     }
 }
