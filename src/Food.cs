@@ -45,7 +45,7 @@ namespace EvdaRen.ZalvaVel {
   public enum LearnDataExporMode {
     /// <summary>
     /// The numbers here don't line up with LearnDataImportMode. NewFeatExport is 1 while
-    /// NewPluImport is 2, so an export mode must never be cast straight into an import mode. Map it
+    /// NewFeatImport is 2, so an export mode must never be cast straight into an import mode. Map it
     /// by name instead.
     /// </summary>
     [pbr::OriginalName("AllExport")] AllExport = 0,

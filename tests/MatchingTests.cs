@@ -86,6 +86,14 @@ public class MatchingTests
         Assert.Equal(2, learned.ImagePathList.Count);
         var unchanged = new LearnDataExportParams { Mode = LearnDataExporMode.NewFeatExport, LastExportTime = export.CurrExportTime };
         Assert.Empty(PluFeatQueryReply.Parser.ParseFrom((await device.Client.LearnDataExportAsync(unchanged)).Data).Data);
+        // A feature learned in the millisecond of an export is still new for the next export.
+        var since = new LearnDataExportParams { Mode = LearnDataExporMode.NewFeatExport };
+        for (int i = 0; i < 20; i++)
+        {
+            since.LastExportTime = (await device.Client.LearnDataExportAsync(since)).CurrExportTime;
+            await MarkAsync(device, match.Id, "1002");
+            Assert.Contains("1002", PluFeatQueryReply.Parser.ParseFrom((await device.Client.LearnDataExportAsync(since)).Data).Data.Keys);
+        }
 
         Assert.Equal(StatusCode.Success, (await device.Client.LearnDataFlushAsync(new EmptyParams())).Code);
         Assert.Equal(StatusCode.Success, (await device.Client.LearnDataClearAsync(new EmptyParams())).Code);

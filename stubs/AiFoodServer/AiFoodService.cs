@@ -17,6 +17,9 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
     string openCamera = "";
     bool studying, matching, disableForceMatch;
     long lastMatchId;
+    // Unix milliseconds of the last feature change and of the last export: a change in the millisecond
+    // of an export is stamped after it, and an export is never before a change it holds.
+    long lastChange, lastExport;
     string httpServer = "";
 
     static PublicReply Reply(StatusCode code = StatusCode.Success) => new() { Code = code };
@@ -30,7 +33,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
     // Called under gate.
     void Learn(string code, PluFeatInfo info)
     {
-        features[code] = (info, Now);
+        features[code] = (info, lastChange = Math.Max(Now, lastExport + 1));
     }
 
     public override Task<PublicReply> Exit(EmptyParams request, ServerCallContext context)
@@ -204,7 +207,7 @@ public class AiFoodService(IHostApplicationLifetime lifetime) : CyraTroAiFood.Cy
         long now;
         lock (gate)
         {
-            now = Now;
+            now = lastExport = Math.Max(Now, lastChange);
             foreach (var (code, (learned, changed)) in features)
                 if (request.Mode == LearnDataExporMode.AllExport || changed > request.LastExportTime)
                     exported.Data[code] = learned.Clone();
