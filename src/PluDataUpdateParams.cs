@@ -9,7 +9,7 @@ namespace EvdaRen.ZalvaVel {
 
   /// <summary>
   /// The sale and lock flags of one item, together with its PluBaseInfo. Fields 1 to 3 are plu,
-  /// is_sale and is_lock. Both flags default to false.
+  /// isSale and isLock. Both flags default to false.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -72,7 +72,7 @@ namespace EvdaRen.ZalvaVel {
       }
     }
 
-    /// <summary>Field number for the "is_sale" field.</summary>
+    /// <summary>Field number for the "isSale" field.</summary>
     public const int IsSaleFieldNumber = 2;
     private bool isSale_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -83,7 +83,7 @@ namespace EvdaRen.ZalvaVel {
       }
     }
 
-    /// <summary>Field number for the "is_lock" field.</summary>
+    /// <summary>Field number for the "isLock" field.</summary>
     public const int IsLockFieldNumber = 3;
     private bool isLock_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -151,7 +151,7 @@ namespace EvdaRen.ZalvaVel {
         output.WriteRawTag(10);
         output.WriteMessage(Plu);
       }
-      // False is the default and is not written at all. The receiver sees no is_sale field and
+      // False is the default and is not written at all. The receiver sees no isSale field and
       // reads false, so an explicit false cannot be told apart from one that was never sent.
       if (IsSale != false) {
         // Tag 16 is (2 << 3) | 0: field 2 written as a varint.
@@ -305,7 +305,7 @@ namespace EvdaRen.ZalvaVel {
       return new PluDataUpdateParams(this);
     }
 
-    /// <summary>Field number for the "plu_status_list" field.</summary>
+    /// <summary>Field number for the "pluStatusList" field.</summary>
     public const int PluStatusListFieldNumber = 1;
     private static readonly pb::FieldCodec<global::EvdaRen.ZalvaVel.PluStatusInfo> _repeated_pluStatusList_codec
         = pb::FieldCodec.ForMessage(10, global::EvdaRen.ZalvaVel.PluStatusInfo.Parser);
@@ -451,7 +451,7 @@ namespace EvdaRen.ZalvaVel {
       return new PluFeatQueryParams(this);
     }
 
-    /// <summary>Field number for the "plu_code_list" field.</summary>
+    /// <summary>Field number for the "pluCodeList" field.</summary>
     public const int PluCodeListFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_pluCodeList_codec
         = pb::FieldCodec.ForString(10);
@@ -596,7 +596,7 @@ namespace EvdaRen.ZalvaVel {
       return new PluFeatInfo(this);
     }
 
-    /// <summary>Field number for the "feat_num" field.</summary>
+    /// <summary>Field number for the "featNum" field.</summary>
     public const int FeatNumFieldNumber = 1;
     private ulong featNum_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -607,7 +607,7 @@ namespace EvdaRen.ZalvaVel {
       }
     }
 
-    /// <summary>Field number for the "image_path_list" field.</summary>
+    /// <summary>Field number for the "imagePathList" field.</summary>
     public const int ImagePathListFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _repeated_imagePathList_codec
         = pb::FieldCodec.ForString(18);
