@@ -7,6 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace EvdaRen.ZalvaVel {
 
+  #region Enums
   /// <summary>模式</summary>
   public enum AiMarkMode {
     /// <summary>
@@ -44,14 +45,14 @@ namespace EvdaRen.ZalvaVel {
   /// </summary>
   public enum LearnDataExporMode {
     /// <summary>
-    /// The numbers here don't line up with LearnDataImportMode. NewFeatExport is 1 while
-    /// NewFeatImport is 2, so an export mode must never be cast straight into an import mode. Map it
-    /// by name instead.
+    /// 0 means export everything, so an unset export mode in a request yields the full learned
+    /// data.
     /// </summary>
     [pbr::OriginalName("AllExport")] AllExport = 0,
     /// <summary>
-    /// 0 means export everything, so an unset export mode in a request yields the full learned
-    /// data.
+    /// The numbers here don't line up with LearnDataImportMode. NewFeatExport is 1 while
+    /// NewFeatImport is 2, so an export mode must never be cast straight into an import mode. Map it
+    /// by name instead.
     /// </summary>
     [pbr::OriginalName("NewFeatExport")] NewFeatExport = 1,
     [pbr::OriginalName("NewPluExport")] NewPluExport = 2,
@@ -71,7 +72,6 @@ namespace EvdaRen.ZalvaVel {
     [pbr::OriginalName("NewFeatImport")] NewFeatImport = 2,
   }
 
-  #region Enums
   /// <summary>
   /// / 响应状态码
   /// </summary>
